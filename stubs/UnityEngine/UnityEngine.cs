@@ -88,13 +88,3 @@ namespace UnityEngine.UI
         public Font font { get; set; }
     }
 }
-
-namespace UnityEngine.Events
-{
-    /// <summary>
-    /// Placeholder so that the namespace exists; the scripts only name it in a using.
-    /// </summary>
-    public class UnityEvent
-    {
-    }
-}
